@@ -1098,13 +1098,11 @@ namespace RecorderManager
                 if (j == 0)
                 {
 
-                    // The first record starts both X bounds. With integer seconds, (time / 60) *
-                    // 60 drops the seconds, e.g. 125 becomes 120.
-                    dt1 = dtTest.AddSeconds((AppCommon.m_RecordList[j].time / 60) * 60);
-
                     // The Y extremes are seeded with values that any enabled reading will replace.
                     // Until one arrives, the title shows these seed values.
                     AppCommon.m_UserMaxValueY = -3000; AppCommon.m_UserMinValueY = 30000;
+                    // The first record starts both X bounds. With integer seconds, (time / 60) *
+                    // 60 drops the seconds, e.g. 125 becomes 120; the record itself keeps its time.
                     AppCommon.m_UserMaxValueX = (AppCommon.m_RecordList[j].time / 60) * 60;
                     AppCommon.m_UserMinValueX = (AppCommon.m_RecordList[j].time / 60) * 60;
                 }
