@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -135,6 +137,35 @@ namespace RecorderManager.Tests
             AppCommon.QueryData(0, int.MaxValue, 1);
             AppCommon.AddQueryData();
             Assert.Equal(10, AppCommon.m_RNums);
+        }
+
+        [Fact]
+        public void TableExportsVisibleChannelsAsGb2312Text()
+        {
+            Ui.ResetDataBase();
+            AppCommon.GetHard();
+            AppCommon.SetPoint(0, 0, 2);
+            int skipped;
+            AppCommon.ImportData(0, Ui.DataFile(Lines(2)), out skipped);
+            string file = Path.Combine(Path.GetTempPath(), "export-test.xls");
+            File.Delete(file);
+            using (MainFrame f = Ui.Start())
+            {
+                Ui.Query(f, T0, T0.AddSeconds(10));
+                TreeView channels = Ui.Get<TreeView>(f, "ChannelList");
+                for (int i = 2; i < channels.Nodes.Count; i++)
+                    channels.Nodes[i].Checked = false;
+                Ui.Answer(Ui.ChooseFile(file, "Save"));
+                Ui.Click(f, "ExportGrid");
+            }
+            string[] lines = File.ReadAllLines(file, Encoding.GetEncoding("gb2312"));
+            Assert.Equal(new[]
+            {
+                "记录仪1",
+                "时间\t通道1[℃]\t通道2[℃]\t",
+                T0.ToString() + "\t12.34\t-56",
+                T0.AddSeconds(10).ToString() + "\t12.34\t-56"
+            }, lines);
         }
 
         /// <summary>A point on the drawn chart in the colour given, right of the middle, or null.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -39,12 +40,7 @@ namespace RecorderManager.Tests
                     Ui.Get<TextBox>(d, "MinValue").Text = "0";
                     Ui.Click(d, "LineColorButton");
                     Ui.Click(d, "OKButton");
-                }, Ui.On("DialogForm", c =>
-                {
-                    ColorDialog dialog = Ui.Get<ColorDialog>(Application.OpenForms["ToolConfigSet"], "colorDialog1");
-                    dialog.Color = green;
-                    Ui.Click(dialog, "okButton");
-                }));
+                }, Ui.PickColor(() => Ui.Get<ColorDialog>(Application.OpenForms["ToolConfigSet"], "colorDialog1"), green));
                 Assert.Equal(Color.Black.ToArgb(), f.ChartMain.BackColor.ToArgb());
                 Assert.Equal(Color.White.ToArgb(), f.ChartMain.Titles[0].ForeColor.ToArgb());
                 Assert.Equal(green.ToArgb(), f.ChartMain.Series[0].Color.ToArgb());
@@ -73,6 +69,25 @@ namespace RecorderManager.Tests
             Assert.Equal(green.ToArgb(), AppCommon.m_LineColor[0]);
             Assert.Equal(0, AppCommon.m_AutoScaleSize);
             Assert.Equal(50, AppCommon.m_MaxValue);
+        }
+
+        [Fact]
+        public void ChannelColourPickedInChannelListIsKept()
+        {
+            Ui.ResetDataBase();
+            AppCommon.GetHard();
+            Color blue = Color.FromArgb(0, 0, 200);
+            using (MainFrame f = Ui.Start())
+            {
+                TreeView channels = Ui.Get<TreeView>(f, "ChannelList");
+                channels.SelectedNode = channels.Nodes[1];
+                Ui.Answer(Ui.PickColor(() => Ui.Get<ColorDialog>(f, "colorDialog1"), blue));
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(channels, new object[] { EventArgs.Empty });
+                Assert.Equal(blue.ToArgb(), channels.Nodes[1].ForeColor.ToArgb());
+                Assert.Equal(blue.ToArgb(), f.ChartMain.Series[1].Color.ToArgb());
+            }
+            Ui.LoadDataBase();
+            Assert.Equal(blue.ToArgb(), AppCommon.m_LineColor[1]);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -117,6 +118,37 @@ namespace RecorderManager.Tests
                     texts.Add(MessageText(f));
                 f.DialogResult = answer;
             });
+        }
+
+        /// <summary>Picks a colour in the colour dialog that is open, and closes it with OK.</summary>
+        public static Tuple<string, Action<Form>> PickColor(Func<ColorDialog> dialog, Color color)
+        {
+            return On("DialogForm", f =>
+            {
+                dialog().Color = color;
+                Click(dialog(), "okButton");
+            });
+        }
+
+        /// <summary>Types a file name into the file dialog that is open, and presses its button.</summary>
+        public static Tuple<string, Action<Form>> ChooseFile(string name, string button)
+        {
+            return On("DialogForm", f =>
+            {
+                Find<ComboBox>(f, c => c.Text == "" && c.GetType() == typeof(ComboBox)).Text = name;
+                Find<Button>(f, b => b.Text == button).PerformClick();
+            });
+        }
+
+        static T Find<T>(Control parent, Func<T, bool> match) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                T found = c is T && match((T)c) ? (T)c : Find(c, match);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         /// <summary>The text of Mono's message box window.</summary>
