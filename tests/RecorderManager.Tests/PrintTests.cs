@@ -12,8 +12,6 @@ namespace RecorderManager.Tests
     /// <summary>Prints to the CUPS PDF printer that .ci/run sets up, and reads the PDF it writes.</summary>
     public class PrintTests
     {
-        static readonly DateTime T0 = new DateTime(2026, 12, 1, 8, 0, 5);
-
         static MainFrame StartWithRecords(int n)
         {
             Assert.True(PrinterSettings.InstalledPrinters.Count > 0, "no printer: .ci/run sets up the PDF printer");
@@ -22,7 +20,7 @@ namespace RecorderManager.Tests
             int skipped;
             AppCommon.ImportData(0, Ui.DataFile(RecordTests.Lines(n)), out skipped);
             MainFrame f = Ui.Start();
-            Ui.Query(f, T0, T0.AddSeconds(10 * n));
+            Ui.Query(f, RecordTests.T0, RecordTests.T0.AddSeconds(10 * n));
             return f;
         }
 

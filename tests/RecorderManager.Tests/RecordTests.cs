@@ -12,7 +12,7 @@ namespace RecorderManager.Tests
 {
     public class RecordTests
     {
-        static readonly DateTime T0 = new DateTime(2026, 12, 1, 8, 0, 5);
+        internal static readonly DateTime T0 = new DateTime(2026, 12, 1, 8, 0, 5);
 
         /// <summary>A data file of n records 10 s apart: channel 1 reads 1234, channel 2 -56, channel 3 its index.</summary>
         internal static string[] Lines(int n)
