@@ -1000,96 +1000,112 @@ namespace RecorderManager
             // 
             this.CH33.HeaderText = "通道33";
             this.CH33.Name = "CH33";
+            this.CH33.ReadOnly = true;
             this.CH33.Width = 74;
             // 
             // CH34
             // 
             this.CH34.HeaderText = "通道34";
             this.CH34.Name = "CH34";
+            this.CH34.ReadOnly = true;
             this.CH34.Width = 74;
             // 
             // CH35
             // 
             this.CH35.HeaderText = "通道35";
             this.CH35.Name = "CH35";
+            this.CH35.ReadOnly = true;
             this.CH35.Width = 74;
             // 
             // CH36
             // 
             this.CH36.HeaderText = "通道36";
             this.CH36.Name = "CH36";
+            this.CH36.ReadOnly = true;
             this.CH36.Width = 74;
             // 
             // CH37
             // 
             this.CH37.HeaderText = "通道37";
             this.CH37.Name = "CH37";
+            this.CH37.ReadOnly = true;
             this.CH37.Width = 74;
             // 
             // CH38
             // 
             this.CH38.HeaderText = "通道38";
             this.CH38.Name = "CH38";
+            this.CH38.ReadOnly = true;
             this.CH38.Width = 74;
             // 
             // CH39
             // 
             this.CH39.HeaderText = "通道39";
             this.CH39.Name = "CH39";
+            this.CH39.ReadOnly = true;
             this.CH39.Width = 74;
             // 
             // CH40
             // 
             this.CH40.HeaderText = "通道40";
             this.CH40.Name = "CH40";
+            this.CH40.ReadOnly = true;
             this.CH40.Width = 74;
             // 
             // CH41
             // 
             this.CH41.HeaderText = "通道41";
             this.CH41.Name = "CH41";
+            this.CH41.ReadOnly = true;
             this.CH41.Width = 74;
             // 
             // CH42
             // 
             this.CH42.HeaderText = "通道42";
             this.CH42.Name = "CH42";
+            this.CH42.ReadOnly = true;
             this.CH42.Width = 74;
             // 
             // CH43
             // 
             this.CH43.HeaderText = "通道43";
             this.CH43.Name = "CH43";
+            this.CH43.ReadOnly = true;
             this.CH43.Width = 74;
             // 
             // CH44
             // 
             this.CH44.HeaderText = "通道44";
             this.CH44.Name = "CH44";
+            this.CH44.ReadOnly = true;
             this.CH44.Width = 74;
             // 
             // CH45
             // 
             this.CH45.HeaderText = "通道45";
             this.CH45.Name = "CH45";
+            this.CH45.ReadOnly = true;
             this.CH45.Width = 74;
             // 
             // CH46
             // 
             this.CH46.HeaderText = "通道46";
             this.CH46.Name = "CH46";
+            this.CH46.ReadOnly = true;
             this.CH46.Width = 74;
             // 
             // CH47
             // 
             this.CH47.HeaderText = "通道47";
             this.CH47.Name = "CH47";
+            this.CH47.ReadOnly = true;
             this.CH47.Width = 74;
             // 
             // CH48
             // 
             this.CH48.HeaderText = "通道48";
             this.CH48.Name = "CH48";
+            this.CH48.ReadOnly = true;
             this.CH48.Width = 74;
             // 
             // PTool

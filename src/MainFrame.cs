@@ -266,6 +266,7 @@ namespace RecorderManager
                 TdAreaNode.Name = j.ToString();
                 TdAreaNode.Text = pNames[j];
                 TdAreaNode.Checked = true;
+                TdAreaNode.ForeColor = Color.FromArgb(AppCommon.m_LineColor[j]);
                 ChannelList.Nodes.Add(TdAreaNode);
                 if (j == 0)
                 {
@@ -438,8 +439,8 @@ namespace RecorderManager
             foreach (TreeNode Node in ChannelList.Nodes)
             {
                 // Channel nodes are in channel order, so the node position is also the series
-                // index.
-                Series[i].Name = Node.Text;
+                // index. The legend shows the channel name; the series keeps its unique name.
+                Series[i].LegendText = Node.Text;
                 if (Node.Checked)
                 {
                     Series[i].Color = Color.FromArgb(AppCommon.m_LineColor[i]);
@@ -739,6 +740,8 @@ namespace RecorderManager
         private Bitmap ChartMap = null;
         void CaptureScreen()
         {
+            if (ChartMap != null)
+                ChartMap.Dispose();
             ChartMap = new System.Drawing.Bitmap(ChartMain.Width, ChartMain.Height);
             ChartMain.DrawToBitmap(ChartMap, ChartMain.ClientRectangle);
         }
@@ -860,6 +863,8 @@ namespace RecorderManager
                 {
                     float deltaX = paperWidth - ChartMain.Width;
                     float deltaY = paperHeight - ChartMain.Height;
+                    if (ChartMap != null)
+                        ChartMap.Dispose();
                     ChartMap = new System.Drawing.Bitmap(ChartMain.Width, ChartMain.Height);
                     ChartMain.DrawToBitmap(ChartMap, ChartMain.ClientRectangle);
                     e.Graphics.DrawImage(ChartMap, (deltaX) / 2, (deltaY) / 2, ChartMain.Width, ChartMain.Height);
@@ -872,6 +877,8 @@ namespace RecorderManager
                     // it is drawn 1169 wide and about 584 high.
                     float xa = (float)paperWidth / (float)ChartMain.Width;
                     float ya = (float)paperHeight / (float)ChartMain.Height;
+                    if (ChartMap != null)
+                        ChartMap.Dispose();
                     ChartMap = new System.Drawing.Bitmap(ChartMain.Width, ChartMain.Height);
                     ChartMain.DrawToBitmap(ChartMap, ChartMain.ClientRectangle);
                     if (xa < ya)
@@ -900,17 +907,19 @@ namespace RecorderManager
                     Font font = new System.Drawing.Font("微软雅黑", 8.5f, System.Drawing.FontStyle.Regular);
                     Rectangle rect = new Rectangle(0, 0, paperWidth - 40, 40);
                     System.Drawing.SolidBrush brush = new SolidBrush(Color.DarkGray);
+                    brush.Dispose();
                     brush = new SolidBrush(Color.Black);
+                    Pen pen = new Pen(brush);
                     e.Graphics.DrawString(AppCommon.m_Hard[GetCurHard()].HardName, font, brush, rect, centerFormat);
 
 
                     rect = new Rectangle(0, 20, 140, 20);
-                    e.Graphics.DrawRectangle(new Pen(brush), rect);
+                    e.Graphics.DrawRectangle(pen, rect);
                     e.Graphics.DrawString("time", font, brush, rect, centerFormat);
                     for (int i = 0; i < ChN; i++)
                     {
                         rect = new Rectangle(ChWidth * i + 140, 20, ChWidth, 20);
-                        e.Graphics.DrawRectangle(new Pen(brush), rect);
+                        e.Graphics.DrawRectangle(pen, rect);
                         int n = GetCol(i + 1);
                         if (n != -1)
                         {
@@ -934,12 +943,12 @@ namespace RecorderManager
                             break;
 
                         rect = new Rectangle(0, i * 20 + 40, 140, 20);
-                        e.Graphics.DrawRectangle(new Pen(brush), rect);
+                        e.Graphics.DrawRectangle(pen, rect);
                         e.Graphics.DrawString(GridViewParm.Rows[i + n5].Cells[1].Value.ToString(), font, brush, rect, centerFormat);
                         for (int j = 0; j < ChN; j++)
                         {
                             rect = new Rectangle(ChWidth * j + 140, i * 20 + 40, ChWidth, 20);
-                            e.Graphics.DrawRectangle(new Pen(brush), rect);
+                            e.Graphics.DrawRectangle(pen, rect);
                             int n = GetCol(j + 1);
                             if (n != -1)
                             {
@@ -958,6 +967,10 @@ namespace RecorderManager
                         e.HasMorePages = false;
                     else
                         e.HasMorePages = true;
+                    pen.Dispose();
+                    brush.Dispose();
+                    font.Dispose();
+                    centerFormat.Dispose();
                 }
                 catch
                 {

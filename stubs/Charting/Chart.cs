@@ -2,7 +2,8 @@
 // Mono ships only an empty shell of that assembly, whose Chart.BeginInit() throws, and no registry
 // serves it for net48. This holds just the types and members that RecorderManager's MainFrame uses,
 // keeps what they set, and draws line series: titles, one chart area with its X and Y axis lines
-// and end labels, the enabled series as lines, a legend, and a tooltip over a point.
+// and end labels, the enabled series as lines, a legend, and a tooltip over a point. As in the
+// framework, a series' name must be unique in its chart.
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -52,7 +53,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control, ISupportInitialize
     {
-        class Root : ChartElement
+        internal class Root : ChartElement
         {
             internal Chart Owner;
             internal override void Invalidate() { Owner.Invalidate(); }
@@ -131,7 +132,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (legend != null)
                 foreach (Series s in Series)
                     if (s.Enabled)
-                        legendWidth = Math.Max(legendWidth, (int)g.MeasureString(s.Name, legend.Font).Width + 30);
+                        legendWidth = Math.Max(legendWidth, (int)g.MeasureString(s.Label, legend.Font).Width + 30);
 
             // The X labels are centred on the axis ends, so half of each must fit beside the area.
             int firstLabelHalf = 0, lastLabelHalf = 0;
@@ -201,7 +202,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     using (Pen p = new Pen(s.Color, 3))
                         g.DrawLine(p, box.Left + 2, y + lineHeight / 2, box.Left + 22, y + lineHeight / 2);
                     using (Brush b = new SolidBrush(s.Color))
-                        g.DrawString(s.Name, legend.Font, b, box.Left + 26, y);
+                        g.DrawString(s.Label, legend.Font, b, box.Left + 26, y);
                     y += lineHeight;
                 }
             }
@@ -414,7 +415,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         bool enabled = true;
         Color color;
         int borderWidth = 1;
-        string name;
+        string name, legendText;
         public Series()
         {
             Points = new DataPointCollection(this);
@@ -423,7 +424,23 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool Enabled { get { return enabled; } set { Set(ref enabled, value); } }
         public Color Color { get { return color; } set { Set(ref color, value); } }
         public int BorderWidth { get { return borderWidth; } set { Set(ref borderWidth, value); } }
-        public string Name { get { return name; } set { Set(ref name, value); } }
+        /// <summary>Unique among the chart's series, as in the framework: a name another series holds throws.</summary>
+        public string Name
+        {
+            get { return name; }
+            set
+            {
+                Chart.Root root = Parent as Chart.Root;
+                if (root != null)
+                    foreach (Series s in root.Owner.Series)
+                        if (s != this && s.name == value)
+                            throw new ArgumentException("A series named '" + value + "' is already in the chart.");
+                Set(ref name, value);
+            }
+        }
+        /// <summary>What the legend shows; the Name where this is empty.</summary>
+        public string LegendText { get { return legendText; } set { Set(ref legendText, value); } }
+        internal string Label { get { return string.IsNullOrEmpty(legendText) ? name : legendText; } }
         public string ChartArea { get; set; }
         public SeriesChartType ChartType { get; set; }
         public ChartValueType XValueType { get; set; }

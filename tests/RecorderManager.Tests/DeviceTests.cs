@@ -7,7 +7,7 @@ namespace RecorderManager.Tests
     public class DeviceTests
     {
         /// <summary>Edits a cell of the channel grid as a user does: type the text or pick the item, then leave.</summary>
-        static void Edit(DataGridView grid, int row, int col, string value)
+        internal static void Edit(DataGridView grid, int row, int col, string value)
         {
             grid.CurrentCell = grid[col, row];
             grid.BeginEdit(false);

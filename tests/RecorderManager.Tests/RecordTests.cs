@@ -214,6 +214,14 @@ namespace RecorderManager.Tests
 
                 Ui.Get<TreeView>(f, "ChannelList").Nodes[0].Checked = false;
                 Assert.Null(Find(chart, red));
+
+                // Renamed to the name channel 2 holds, channel 1 keeps its curve and shows that name.
+                Ui.Click(f, "EditHard");
+                DeviceTests.Edit(Ui.Get<DataGridView>(f, "HardwareList"), 0, 1, "通道2");
+                Ui.Click(f, "ChartView");
+                Ui.Get<TreeView>(f, "ChannelList").Nodes[2].Checked = false;
+                Assert.Equal("通道2", chart.Series[0].LegendText);
+                Assert.NotNull(Find(chart, red));
             }
         }
     }
