@@ -409,7 +409,7 @@ namespace RecorderManager
             this.DeleteData.Size = new System.Drawing.Size(60, 69);
             this.DeleteData.Text = "删除记录";
             this.DeleteData.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.DeleteData.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.DeleteData.Click += new System.EventHandler(this.DeleteData_Click);
             // 
             // SetSystemInfo
             // 
@@ -419,7 +419,7 @@ namespace RecorderManager
             this.SetSystemInfo.Size = new System.Drawing.Size(60, 69);
             this.SetSystemInfo.Text = "系统设置";
             this.SetSystemInfo.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.SetSystemInfo.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.SetSystemInfo.Click += new System.EventHandler(this.SetSystemInfo_Click);
             // 
             // LPanel
             // 
@@ -444,7 +444,7 @@ namespace RecorderManager
             this.PannelCenter.Name = "PannelCenter";
             this.PannelCenter.Size = new System.Drawing.Size(982, 304);
             this.PannelCenter.TabIndex = 18;
-            this.PannelCenter.Paint += new System.Windows.Forms.PaintEventHandler(this.PannelCenter_Paint_1);
+            this.PannelCenter.Paint += new System.Windows.Forms.PaintEventHandler(this.PannelCenter_Paint);
             this.PannelCenter.Resize += new System.EventHandler(this.OnSize);
             // 
             // tabControl
@@ -1147,7 +1147,7 @@ namespace RecorderManager
             this.ButtonQuery.TabIndex = 6;
             this.ButtonQuery.Text = "查询记录";
             this.ButtonQuery.UseVisualStyleBackColor = true;
-            this.ButtonQuery.Click += new System.EventHandler(this.ButtonQuery_Click_1);
+            this.ButtonQuery.Click += new System.EventHandler(this.ButtonQuery_Click);
             // 
             // label2
             // 

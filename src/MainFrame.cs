@@ -39,7 +39,7 @@ namespace RecorderManager
         /// </summary>
         Series[] Series = new Series[48];
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void DeleteData_Click(object sender, EventArgs e)
         {
             AppCommon.pDataWnd = new DataWnd();
             AppCommon.pDataWnd.ShowDialog();
@@ -139,18 +139,6 @@ namespace RecorderManager
         }
         #endregion
         private void LPanel_Paint(object sender, PaintEventArgs e)
-        {
-
-        }
-
-        private void PannelCenter_Paint(object sender, PaintEventArgs e)
-        {
-
-
-
-        }
-
-        private void ButtonQuery_Click(object sender, EventArgs e)
         {
 
         }
@@ -523,7 +511,7 @@ namespace RecorderManager
         }
         #endregion
         #region 查询操作
-        private void ButtonQuery_Click_1(object sender, EventArgs e)
+        private void ButtonQuery_Click(object sender, EventArgs e)
         {
             DateTime d0 = new DateTime(2000, 1, 1, 0, 0, 0);
             DateTime d1 = dt1.Value;
@@ -587,7 +575,7 @@ namespace RecorderManager
         }
         #endregion
       
-        private void PannelCenter_Paint_1(object sender, PaintEventArgs e)
+        private void PannelCenter_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -617,7 +605,7 @@ namespace RecorderManager
         }
         #endregion
 
-        private void toolStripButton1_Click_1(object sender, EventArgs e)
+        private void SetSystemInfo_Click(object sender, EventArgs e)
         {
             ToolConfigSet ts = new ToolConfigSet();
             ts.ShowDialog();
