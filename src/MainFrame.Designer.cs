@@ -53,8 +53,8 @@ namespace RecorderManager
             this.PrintGrid = new System.Windows.Forms.ToolStripButton();
             this.PrintChart = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
-            this.ZoomOut = new System.Windows.Forms.ToolStripButton();
             this.ZoomIn = new System.Windows.Forms.ToolStripButton();
+            this.ZoomOut = new System.Windows.Forms.ToolStripButton();
             this.DownMove = new System.Windows.Forms.ToolStripButton();
             this.TopMove = new System.Windows.Forms.ToolStripButton();
             this.LeftMove = new System.Windows.Forms.ToolStripButton();
@@ -184,8 +184,8 @@ namespace RecorderManager
             this.PrintGrid,
             this.PrintChart,
             this.toolStripSeparator5,
-            this.ZoomOut,
             this.ZoomIn,
+            this.ZoomOut,
             this.DownMove,
             this.TopMove,
             this.LeftMove,
@@ -326,25 +326,25 @@ namespace RecorderManager
             this.toolStripSeparator5.Name = "toolStripSeparator5";
             this.toolStripSeparator5.Size = new System.Drawing.Size(6, 72);
             // 
-            // ZoomOut
-            // 
-            this.ZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("ZoomOut.Image")));
-            this.ZoomOut.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.ZoomOut.Name = "ZoomOut";
-            this.ZoomOut.Size = new System.Drawing.Size(60, 69);
-            this.ZoomOut.Text = "曲线放大";
-            this.ZoomOut.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ZoomOut.Click += new System.EventHandler(this.ZoomOut_Click);
-            // 
             // ZoomIn
             // 
             this.ZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("ZoomIn.Image")));
             this.ZoomIn.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZoomIn.Name = "ZoomIn";
             this.ZoomIn.Size = new System.Drawing.Size(60, 69);
-            this.ZoomIn.Text = "曲线缩小";
+            this.ZoomIn.Text = "曲线放大";
             this.ZoomIn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.ZoomIn.Click += new System.EventHandler(this.ZoomIn_Click);
+            // 
+            // ZoomOut
+            // 
+            this.ZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("ZoomOut.Image")));
+            this.ZoomOut.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ZoomOut.Name = "ZoomOut";
+            this.ZoomOut.Size = new System.Drawing.Size(60, 69);
+            this.ZoomOut.Text = "曲线缩小";
+            this.ZoomOut.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.ZoomOut.Click += new System.EventHandler(this.ZoomOut_Click);
             // 
             // DownMove
             // 
@@ -1375,8 +1375,8 @@ namespace RecorderManager
         private System.Windows.Forms.ToolStripButton DeleteData;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripButton DeleteHard;
-        private System.Windows.Forms.ToolStripButton ZoomOut;
         private System.Windows.Forms.ToolStripButton ZoomIn;
+        private System.Windows.Forms.ToolStripButton ZoomOut;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.Panel LPanel;
         private System.Windows.Forms.Panel PannelCenter;

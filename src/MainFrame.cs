@@ -669,7 +669,7 @@ namespace RecorderManager
             SetChart();
         }
 
-        private void ZoomOut_Click(object sender, EventArgs e)
+        private void ZoomIn_Click(object sender, EventArgs e)
         {
             // ZoomX is kept in 0..20 and ZoomY in -10..10. This button narrows the X window and
             // reduces the Y padding.
@@ -679,7 +679,7 @@ namespace RecorderManager
                 ZoomY--;
             SetChart();
         }
-        private void ZoomIn_Click(object sender, EventArgs e)
+        private void ZoomOut_Click(object sender, EventArgs e)
         {
             if (ZoomX > 0)
                 ZoomX--;

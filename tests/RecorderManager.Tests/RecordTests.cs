@@ -207,7 +207,7 @@ namespace RecorderManager.Tests
 
                 Axis x = chart.ChartAreas[0].AxisX;
                 double span = x.Maximum - x.Minimum;
-                Ui.Click(f, "ZoomOut");
+                Ui.Click(f, "ZoomIn");
                 Assert.True(x.Maximum - x.Minimum < span);
                 Ui.Click(f, "FullChart");
                 Assert.Equal(span, x.Maximum - x.Minimum, 6);
