@@ -915,24 +915,24 @@ namespace RecorderManager
 
                         }
                     }
-                    int n3 = GridViewParm.Rows.Count;
+                    int rowCount = GridViewParm.Rows.Count;
                     // Rows per page = (paperHeight - 110) / 20, and the page count is rounded up.
                     // Example: portrait A4 height 1169 gives 52 rows per page, so 120 rows print
                     // on 3 pages.
-                    int n2 = n3 / ((paperHeight - 110) / 20);
-                    int n1 = (paperHeight - 110) / 20;
-                    int n5 = 0;
-                    if ((n3 % ((paperHeight - 110) / 20)) != 0)
-                        n2++;
-                    for (int i = 0; i < n1; i++)
+                    int pageCount = rowCount / ((paperHeight - 110) / 20);
+                    int rowsPerPage = (paperHeight - 110) / 20;
+                    int firstRow = 0;
+                    if ((rowCount % ((paperHeight - 110) / 20)) != 0)
+                        pageCount++;
+                    for (int i = 0; i < rowsPerPage; i++)
                     {
-                        n5 = m_PrintPage * n1;
-                        if (i + n5 >= n3)
+                        firstRow = m_PrintPage * rowsPerPage;
+                        if (i + firstRow >= rowCount)
                             break;
 
                         rect = new Rectangle(0, i * 20 + 40, 140, 20);
                         e.Graphics.DrawRectangle(pen, rect);
-                        e.Graphics.DrawString(GridViewParm.Rows[i + n5].Cells[1].Value.ToString(), font, brush, rect, centerFormat);
+                        e.Graphics.DrawString(GridViewParm.Rows[i + firstRow].Cells[1].Value.ToString(), font, brush, rect, centerFormat);
                         for (int j = 0; j < ChN; j++)
                         {
                             rect = new Rectangle(ChWidth * j + 140, i * 20 + 40, ChWidth, 20);
@@ -940,8 +940,8 @@ namespace RecorderManager
                             int n = GetCol(j + 1);
                             if (n != -1)
                             {
-                                if(   GridViewParm.Rows[i + n5].Cells[n].Value!=null)
-                                   e.Graphics.DrawString(GridViewParm.Rows[i + n5].Cells[n].Value.ToString(), font, brush, rect, centerFormat);
+                                if(   GridViewParm.Rows[i + firstRow].Cells[n].Value!=null)
+                                   e.Graphics.DrawString(GridViewParm.Rows[i + firstRow].Cells[n].Value.ToString(), font, brush, rect, centerFormat);
 
                             }
                         }
@@ -950,8 +950,8 @@ namespace RecorderManager
 
                     m_PrintPage++;
                     rect = new Rectangle(0, paperHeight - 60, paperWidth - 40, 20);
-                    e.Graphics.DrawString("total" + n2 + "page, current" + m_PrintPage + "page", font, brush, rect, centerFormat);
-                    if (m_PrintPage >= n2)
+                    e.Graphics.DrawString("total" + pageCount + "page, current" + m_PrintPage + "page", font, brush, rect, centerFormat);
+                    if (m_PrintPage >= pageCount)
                         e.HasMorePages = false;
                     else
                         e.HasMorePages = true;
@@ -986,31 +986,31 @@ namespace RecorderManager
 
                     // Writes tab-separated GB2312 text under an .xls name: the device name, a
                     // header line, then one line per row with only the visible channels.
-                    using (System.IO.StreamWriter olestreamwriter = new System.IO.StreamWriter(fileName, false, Encoding.GetEncoding("gb2312")))
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(fileName, false, Encoding.GetEncoding("gb2312")))
                     {
-                        olestreamwriter.WriteLine(AppCommon.m_Hard[GetCurHard()].HardName);
-                        string oledata = "时间\t";
+                        writer.WriteLine(AppCommon.m_Hard[GetCurHard()].HardName);
+                        string header = "时间\t";
 
                         for (int i = 0; i < ChN; i++)
                         {
-                            oledata += GridViewParm.Columns[GetCol(i + 1)].HeaderText;
-                            oledata = oledata + '\t';
+                            header += GridViewParm.Columns[GetCol(i + 1)].HeaderText;
+                            header = header + '\t';
 
                         }
-                        olestreamwriter.WriteLine(oledata);
+                        writer.WriteLine(header);
                         for (int i = 0; i < rowcount; i++)
                         {
                             // The time cell of each row must be set, since a null value throws and
                             // the export stops with the message below.
-                            string sdata = GridViewParm.Rows[i].Cells[1].Value.ToString();
+                            string line = GridViewParm.Rows[i].Cells[1].Value.ToString();
                             for (int j = 0; j < ChN; j++)
                             {
                                 int n = GetCol(j + 1);
-                                sdata = sdata + '\t';
+                                line = line + '\t';
                                 if (GridViewParm.Rows[i].Cells[n].Value != null)
-                                    sdata += GridViewParm.Rows[i].Cells[n].Value.ToString();
+                                    line += GridViewParm.Rows[i].Cells[n].Value.ToString();
                             }
-                            olestreamwriter.WriteLine(sdata);
+                            writer.WriteLine(line);
                         }
                     }
                 }
@@ -1043,7 +1043,7 @@ namespace RecorderManager
             string ChannelUnit = AppCommon.m_Hard[i].CHUnit;
             string[] pUnit = ChannelUnit.Split('|');
 
-            int[] Bs = new int[48];
+            int[] divisors = new int[48];
             GridViewParm.SuspendLayout();
             for (int j = 0; j < 48; j++)
             {
@@ -1066,27 +1066,27 @@ namespace RecorderManager
                 // Converts the stored decimal-place count into a divisor: 0 becomes 1, 1 becomes
                 // 10, 2 becomes 100, and any other value becomes 1000. Example: raw value 1234
                 // with 2 places shows as 12.34.
-                Bs[j] = int.Parse(pPoint[j]);
-                if (Bs[j] == 0)
+                divisors[j] = int.Parse(pPoint[j]);
+                if (divisors[j] == 0)
                 {
-                    Bs[j] = 1;
+                    divisors[j] = 1;
                 }
-                else if (Bs[j] == 1)
+                else if (divisors[j] == 1)
                 {
-                    Bs[j] = 10;
+                    divisors[j] = 10;
                 }
-                else if (Bs[j] == 2)
+                else if (divisors[j] == 2)
                 {
-                    Bs[j] = 100;
+                    divisors[j] = 100;
                 }
                 else
                 {
-                    Bs[j] = 1000;
+                    divisors[j] = 1000;
                 }
 
             }
-            DateTime dtTest = new DateTime(2000, 1, 1, 0, 0, 0);
-            DateTime dt1 = dtTest;
+            DateTime d0 = new DateTime(2000, 1, 1, 0, 0, 0);
+            DateTime time = d0;
             label5.Text = "正在加载数据第" + AppCommon.m_CurPage + "条";
 
             // m_CurPage serves both as the count of records already shown and as the index this
@@ -1095,7 +1095,7 @@ namespace RecorderManager
             {
                 int ix = GridViewParm.Rows.Add();
                 GridViewParm.Rows[ix].Cells[0].Value = j;
-                dt1 = dtTest.AddSeconds(AppCommon.m_RecordList[j].time);
+                time = d0.AddSeconds(AppCommon.m_RecordList[j].time);
                 if (j == 0)
                 {
 
@@ -1109,11 +1109,11 @@ namespace RecorderManager
                 }
                 else
                 {
-                    dt1 = dtTest.AddSeconds(AppCommon.m_RecordList[j].time);
+                    time = d0.AddSeconds(AppCommon.m_RecordList[j].time);
                     if (AppCommon.m_RecordList[j].time > AppCommon.m_UserMaxValueX)
                         AppCommon.m_UserMaxValueX = (AppCommon.m_RecordList[j].time);
                 }
-                GridViewParm.Rows[ix].Cells[1].Value = dt1;
+                GridViewParm.Rows[ix].Cells[1].Value = time;
                 string strV = AppCommon.m_RecordList[j].Value;
                 string[] pV = strV.Split('|');
                 // The column and series index come from the field position in the record, so a
@@ -1124,9 +1124,9 @@ namespace RecorderManager
                     // extend the same series.
                     if (j == 0)
                         ChartMain.Series[n].Points.Clear();
-                    float v = (float)int.Parse(pV[n]) / (float)Bs[n];
+                    float v = (float)int.Parse(pV[n]) / (float)divisors[n];
                     GridViewParm.Rows[ix].Cells[n + 2].Value = v;
-                    ChartMain.Series[n].Points.AddXY(dt1, v);
+                    ChartMain.Series[n].Points.AddXY(time, v);
                     // Only enabled channels widen the Y extremes, so hidden channels do not
                     // stretch the auto-scaled axis.
                     if (v > AppCommon.m_UserMaxValueY && Series[n].Enabled)
@@ -1137,9 +1137,9 @@ namespace RecorderManager
                 }
                 AppCommon.m_CurPage++;
             }
-            string sT = "开始时间:" + dtTest.AddSeconds(AppCommon.m_UserMinValueX).ToString();
+            string sT = "开始时间:" + d0.AddSeconds(AppCommon.m_UserMinValueX).ToString();
             sT += " 结束时间:";
-            sT += dtTest.AddSeconds(AppCommon.m_UserMaxValueX).ToString();
+            sT += d0.AddSeconds(AppCommon.m_UserMaxValueX).ToString();
             sT += " 最大值:";
             sT += AppCommon.m_UserMaxValueY.ToString("0.000");
             sT += " 最小值:";
