@@ -118,7 +118,7 @@ namespace RecorderManager
                 ChartMain.ChartAreas[0].AxisX.MajorGrid.LineColor = Color.Transparent;
                 ChartMain.ChartAreas[0].AxisY.MajorGrid.LineColor = Color.Transparent;
                 ChartMain.ChartAreas[0].AxisX.IsMarginVisible = false;
-                ChartMain.ChartAreas[0].AxisX.MajorTickMark.Interval = 00000;
+                ChartMain.ChartAreas[0].AxisX.MajorTickMark.Interval = 0;
 
                ChartMain.ChartAreas[0].BackColor= Color.Transparent;
             }
@@ -167,8 +167,7 @@ namespace RecorderManager
         #region 删除硬件
         private void DeleHardClick(object sender, EventArgs e)
         {
-            DialogResult dr = DialogResult.None;
-            dr = MessageBox.Show("确实要删除选定硬件配置信息?", "提示!", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+            DialogResult dr = MessageBox.Show("确实要删除选定硬件配置信息?", "提示!", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             if (dr == DialogResult.OK)
             {
                 foreach (TreeNode Node in TreeHardList.Nodes)
@@ -177,7 +176,7 @@ namespace RecorderManager
                     {
                         // Only the selected node's slot is deleted. The tree is then rebuilt from
                         // AppCommon.m_Hard.
-                        AppCommon.DeleteHard(int.Parse(Node.Name.ToString()));
+                        AppCommon.DeleteHard(int.Parse(Node.Name));
                     }
                 }
                 LoadHard();
@@ -286,7 +285,7 @@ namespace RecorderManager
                         HardwareList.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.ColumnHeader;
                         // The node Name holds the device slot index as text. Every handler parses
                         // it back to index AppCommon.m_Hard.
-                        int j = int.Parse(Node.Name.ToString());
+                        int j = int.Parse(Node.Name);
                         string ChannelPoint = AppCommon.m_Hard[j].CHPoint;
                         string[] pPoint = ChannelPoint.Split('|');
                         string ChannelNames = AppCommon.m_Hard[j].CHName;
@@ -339,7 +338,7 @@ namespace RecorderManager
             {
                 if (Node.IsSelected)
                 {
-                    i = int.Parse(Node.Name.ToString());
+                    i = int.Parse(Node.Name);
                     AppCommon.SetHardName(i, HardName.Text);
                     Node.Text = AppCommon.m_Hard[i].HardName + "[通道" + AppCommon.m_Hard[i].MaxChannel.ToString() + "]";
                 }
@@ -352,7 +351,7 @@ namespace RecorderManager
             {
                 if (Node.IsSelected)
                 {
-                    i = int.Parse(Node.Name.ToString());
+                    i = int.Parse(Node.Name);
                     return i;
                 }
             }
@@ -367,7 +366,7 @@ namespace RecorderManager
                 {
                     try
                     {
-                        i = int.Parse(Node.Name.ToString());
+                        i = int.Parse(Node.Name);
                         // Only 1..48 is stored, matching the 48 grid columns and series.
                         // Non-numeric text throws and is ignored. An out-of-range count leaves the
                         // stored count unchanged but still rebuilds the list.
@@ -514,13 +513,10 @@ namespace RecorderManager
         private void ButtonQuery_Click(object sender, EventArgs e)
         {
             DateTime d0 = new DateTime(2000, 1, 1, 0, 0, 0);
-            DateTime d1 = dt1.Value;
-            DateTime d2 = dt2.Value;
-            TimeSpan k = d1 - d0;
             // Query bounds are whole seconds since 2000-01-01, and Convert.ToInt32 rounds the
             // fractional part.
-            int iStart = System.Convert.ToInt32(k.TotalSeconds);
-            int iEnd = System.Convert.ToInt32((d2 - d0).TotalSeconds);
+            int iStart = System.Convert.ToInt32((dt1.Value - d0).TotalSeconds);
+            int iEnd = System.Convert.ToInt32((dt2.Value - d0).TotalSeconds);
             int i = GetCurHard();
             label5.Text = "正在加载数据,请稍等.....";
             label5.Visible = true;
@@ -561,7 +557,7 @@ namespace RecorderManager
             int i;
             foreach (TreeNode Node in ChannelList.Nodes)
             {
-                i = int.Parse(Node.Name.ToString());
+                i = int.Parse(Node.Name);
                 // Grid columns 0 and 1 are the index and time, so channel i sits at column i + 2.
                 GridViewParm.Columns[i + 2].Visible = Node.Checked;
                 Series[i].Enabled = Node.Checked;
@@ -582,16 +578,15 @@ namespace RecorderManager
         #region 颜色设置
         private void ChannelList_DoubleClick(object sender, EventArgs e)
         {
-            Color MyColor = new Color();
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                MyColor = colorDialog1.Color;
+                Color MyColor = colorDialog1.Color;
                 int i;
                 foreach (TreeNode Node in ChannelList.Nodes)
                 {
                     if (Node.IsSelected)
                     {
-                        i = int.Parse(Node.Name.ToString());
+                        i = int.Parse(Node.Name);
                         Node.ForeColor = MyColor;
                         // The colour is stored per channel index and saved with the system
                         // settings, so it applies to every device's channel at that position.
@@ -863,8 +858,8 @@ namespace RecorderManager
                     // The chart is scaled by the smaller page/chart ratio so it keeps its aspect.
                     // Example: a 1400x700 chart on a 1169x827 page gives xa 0.835 and ya 1.18, so
                     // it is drawn 1169 wide and about 584 high.
-                    float xa = (float)paperWidth / (float)ChartMain.Width;
-                    float ya = (float)paperHeight / (float)ChartMain.Height;
+                    float xa = (float)paperWidth / ChartMain.Width;
+                    float ya = (float)paperHeight / ChartMain.Height;
                     if (ChartMap != null)
                         ChartMap.Dispose();
                     ChartMap = new System.Drawing.Bitmap(ChartMain.Width, ChartMain.Height);
@@ -894,9 +889,7 @@ namespace RecorderManager
                     centerFormat.Alignment = StringAlignment.Center;
                     Font font = new System.Drawing.Font("微软雅黑", 8.5f, System.Drawing.FontStyle.Regular);
                     Rectangle rect = new Rectangle(0, 0, paperWidth - 40, 40);
-                    System.Drawing.SolidBrush brush = new SolidBrush(Color.DarkGray);
-                    brush.Dispose();
-                    brush = new SolidBrush(Color.Black);
+                    System.Drawing.SolidBrush brush = new SolidBrush(Color.Black);
                     Pen pen = new Pen(brush);
                     e.Graphics.DrawString(AppCommon.m_Hard[GetCurHard()].HardName, font, brush, rect, centerFormat);
 
@@ -919,10 +912,10 @@ namespace RecorderManager
                     // Rows per page = (paperHeight - 110) / 20, and the page count is rounded up.
                     // Example: portrait A4 height 1169 gives 52 rows per page, so 120 rows print
                     // on 3 pages.
-                    int pageCount = rowCount / ((paperHeight - 110) / 20);
                     int rowsPerPage = (paperHeight - 110) / 20;
+                    int pageCount = rowCount / rowsPerPage;
                     int firstRow = 0;
-                    if ((rowCount % ((paperHeight - 110) / 20)) != 0)
+                    if ((rowCount % rowsPerPage) != 0)
                         pageCount++;
                     for (int i = 0; i < rowsPerPage; i++)
                     {
@@ -979,7 +972,7 @@ namespace RecorderManager
                 SaveFileDialog1.RestoreDirectory = true;
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    string fileName = SaveFileDialog1.FileName.ToString();
+                    string fileName = SaveFileDialog1.FileName;
 
                     int ChN = GetShowChannel();
                     int rowcount = GridViewParm.Rows.Count;
@@ -1109,7 +1102,6 @@ namespace RecorderManager
                 }
                 else
                 {
-                    time = d0.AddSeconds(AppCommon.m_RecordList[j].time);
                     if (AppCommon.m_RecordList[j].time > AppCommon.m_UserMaxValueX)
                         AppCommon.m_UserMaxValueX = (AppCommon.m_RecordList[j].time);
                 }
@@ -1124,7 +1116,7 @@ namespace RecorderManager
                     // extend the same series.
                     if (j == 0)
                         ChartMain.Series[n].Points.Clear();
-                    float v = (float)int.Parse(pV[n]) / (float)divisors[n];
+                    float v = (float)int.Parse(pV[n]) / divisors[n];
                     GridViewParm.Rows[ix].Cells[n + 2].Value = v;
                     ChartMain.Series[n].Points.AddXY(time, v);
                     // Only enabled channels widen the Y extremes, so hidden channels do not

@@ -95,7 +95,7 @@ namespace RecorderManager.Tests
             AppCommon.AddQueryData();
             Assert.Equal(1, AppCommon.m_PageNums);
             Assert.Equal(600, AppCommon.m_RNums);
-            Assert.Equal(599.ToString(), AppCommon.m_RecordList[599].Value.Split('|')[2]);
+            Assert.Equal("599", AppCommon.m_RecordList[599].Value.Split('|')[2]);
 
             AppCommon.QueryData(0, start - 1, 0);
             Assert.Empty(AppCommon.m_RecordList);
