@@ -395,16 +395,16 @@ namespace RecorderManager
             {
                 int i;
                 i = GetCurHard();
-                string StrName = HardwareList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+                string StrValue = HardwareList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                 int j;
                 switch (e.ColumnIndex)
                 {
                     case 1:
-                        AppCommon.SetName(i, e.RowIndex, StrName); break;
+                        AppCommon.SetName(i, e.RowIndex, StrValue); break;
                     case 2:
-                        AppCommon.SetUnit(i, e.RowIndex, StrName); break;
+                        AppCommon.SetUnit(i, e.RowIndex, StrValue); break;
                     case 3:
-                        j = int.Parse(StrName);
+                        j = int.Parse(StrValue);
                         AppCommon.SetPoint(i, e.RowIndex, j);
                         break;
                     case 0: break;
